@@ -53,8 +53,8 @@ public class Localization
 	{
 		// Every slot starts as "???" so an entry a language never sets shows up on screen and Test
 		// can detect it. Empty is the only slot allowed to stay blank.
-		mText = new string[(int)TranslateState.Max];
-		for(int i = 0; i < (int)TranslateState.Max; i++)
+		mText = new string[(int)TranslateState.Count];
+		for(int i = 0; i < (int)TranslateState.Count; i++)
 		{
 			mText[i] = "???";
 		}
@@ -103,7 +103,7 @@ public class Localization
 		// The Polish table is the baseline for sentence endings. It is copied out before the next
 		// Prepare replaces mText.
 		Prepare(UnityEngine.SystemLanguage.Polish);
-		string[] baseText = new string[(int)TranslateState.Max];
+		string[] baseText = new string[(int)TranslateState.Count];
 		mText.CopyTo(baseText, 0);
 		TestEndLine(UnityEngine.SystemLanguage.English, baseText);
 		TestEndLine(UnityEngine.SystemLanguage.Russian, baseText);
@@ -116,7 +116,7 @@ public class Localization
 	private static void Test (UnityEngine.SystemLanguage language)
 	{
 		Prepare(language);
-		for(int i = 0; i < (int)TranslateState.Max; i++) 
+		for(int i = 0; i < (int)TranslateState.Count; i++) 
 		{
 			if(mText[i] == "???" || (mText[i] == string.Empty && i != (int)TranslateState.Empty))
 			{
@@ -130,7 +130,7 @@ public class Localization
 		Prepare(language);
 		char letter;
 		char baseLetter;
-		for (int i = 0; i < (int)TranslateState.Max; i++) 
+		for (int i = 0; i < (int)TranslateState.Count; i++) 
 		{
 			// Only the checked language's empty entries are skipped. The baseline text is indexed
 			// unchecked, so it needs a non-empty entry everywhere except where the checked text is

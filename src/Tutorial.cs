@@ -770,7 +770,7 @@ public class Tutorial {
 			//Last info
 			case 82:
 				// Desktop and mobile show different text, so both translation keys must exist.
-				PanelInfo.ShowTutorialHorizontal((Helper.IsDesktop() ? TranslateState.TutorialOfficeTasks : TranslateState.TutorialOfficeTasksMobile), TranslateState.TutorialContinueTapAny, new Vector2(0, -250), new Vector2(700, 120));
+				PanelInfo.ShowTutorialHorizontal((Helper.IsDesktop() ? TranslateState.TutorialOfficeTasksInfoDesktop : TranslateState.TutorialOfficeTasksInfo), TranslateState.TutorialContinueTapAny, new Vector2(0, -250), new Vector2(700, 120));
 				ShowArrowUI(Interface.mPanelOffice.mButtonTasks.transform);
 				// All office buttons are disabled during the last info steps, so any tap only
 				// advances the text.

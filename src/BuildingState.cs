@@ -1,0 +1,9 @@
+public enum BuildingState
+{
+    Office,
+    Workshop,
+    Wash,
+    Paint,
+    Tunning,
+    Parking
+}

@@ -1,0 +1,12 @@
+//car models, named as their folders in Resources; None asks CarView.Generate for a random car
+public enum CarState
+{
+    Car_1,
+    Car_2,
+    Car_3,
+    Car_4,
+    Car_5,
+    Car_6,
+    Car_7,
+    None
+}

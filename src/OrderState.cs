@@ -1,0 +1,5 @@
+public enum OrderState
+{
+    Order,
+    Sale
+}
