@@ -60,12 +60,12 @@ public class Host
 
     public void Wait(float seconds)
     {
-        for (float time = 0f; time < seconds - Step / 2; time += Step) Frame(Vector3.zero, false, false, false, false);
+        for (float time = 0f; time < seconds - Step / 2; time += Step) Frame(Vector3.zero, false, false, false);
     }
 
-    static void Frame(Vector3 position, bool down, bool up, bool held, bool overUI)
+    static void Frame(Vector3 position, bool down, bool up, bool overUI)
     {
-        Engine.SetPointer(position, down, up, held, overUI);
+        Engine.SetPointer(position, down, up, overUI);
         Engine.Frame(Step);
     }
 
@@ -75,8 +75,8 @@ public class Host
         Button button = FindButton(target);
         if (button != null)
         {
-            Frame(target.transform.position, true, false, true, true);
-            Frame(target.transform.position, false, true, false, true);
+            Frame(target.transform.position, true, false, true);
+            Frame(target.transform.position, false, true, true);
             if (!button.interactable) return "not tappable now: " + path;
             button.onClick.Invoke();
             return null;
@@ -90,9 +90,9 @@ public class Host
         Vector3 position = down != null ? down.transform.position : new Vector3(-10000f, -10000f, 0f);
         Hover(down);
         Engine.SendMouse(down, "OnMouseDown");
-        Frame(position, true, false, true, false);
+        Frame(position, true, false, false);
         Engine.SendMouse(up, "OnMouseUp");
-        Frame(position, false, true, false, false);
+        Frame(position, false, true, false);
         return null;
     }
 
@@ -108,16 +108,16 @@ public class Host
         Vector3 start = target.transform.position;
         Hover(target);
         Engine.SendMouse(target, "OnMouseDown");
-        Frame(start, true, false, true, false);
+        Frame(start, true, false, false);
         for (int i = 1; i <= 3; i++)
         {
             if (i == 3) Hover(over);
-            Engine.SetPointer(start + new Vector3((end.x - start.x) * i / 3, (end.y - start.y) * i / 3, 0f), false, false, true, false);
+            Engine.SetPointer(start + new Vector3((end.x - start.x) * i / 3, (end.y - start.y) * i / 3, 0f), false, false, false);
             Engine.SendMouse(target, "OnMouseDrag");
-            Frame(Input.mousePosition, false, false, true, false);
+            Frame(Input.mousePosition, false, false, false);
         }
         Engine.SendMouse(target, "OnMouseUp");
-        Frame(end, false, true, false, false);
+        Frame(end, false, true, false);
         return null;
     }
 

@@ -4,7 +4,7 @@ public class Helper
 {
     public static void SetRandomSeed ()
     {
-        Random.InitState(System.Environment.TickCount);
+        Random.InitState(System.Guid.NewGuid().GetHashCode());
     }
 
     //random index from 0 to count - 1, other than avoid

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
@@ -27,6 +28,7 @@ public class Interface : MonoBehaviour
     static Text mPoints;
     static Button mPlayers;
     public static float mScroll = 280f;
+    public static int mAllItems = -1;
 
     void Awake ()
     {
@@ -89,6 +91,13 @@ public class Interface : MonoBehaviour
         Text label = parent.Find(name).GetComponent<Text>();
         label.text = text;
         return label;
+    }
+
+    //only the list item at index can be tapped, or all of them for mAllItems
+    public static void SetItems (IList<GameObject> items, string button, int index)
+    {
+        for (int i = 0; i < items.Count; i++)
+            items[i].transform.Find(button).GetComponent<Button>().interactable = index == mAllItems || i == index;
     }
 
     //the scroll arrows of a list

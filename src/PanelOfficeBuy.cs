@@ -62,9 +62,7 @@ public class PanelOfficeBuy : MonoBehaviour
     {
         PanelOfficeBuy panel = Interface.mPanelOfficeBuy;
 
-        for (int i = 0; i < panel.mItems.Length; i++)
-            panel.mItems[i].transform.Find("Icon").GetComponent<Button>().interactable = i == index;
-
+        Interface.SetItems(panel.mItems, "Icon", index);
         panel.mLeft.interactable = left;
         panel.mRight.interactable = right;
         panel.mCancel.interactable = cancel;
@@ -72,9 +70,6 @@ public class PanelOfficeBuy : MonoBehaviour
 
     public static void TutorialEventsUnlock ()
     {
-        TutorialEvents(-1, true, true, true);
-
-        foreach (GameObject item in Interface.mPanelOfficeBuy.mItems)
-            item.transform.Find("Icon").GetComponent<Button>().interactable = true;
+        TutorialEvents(Interface.mAllItems, true, true, true);
     }
 }

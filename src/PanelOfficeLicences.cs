@@ -64,9 +64,7 @@ public class PanelOfficeLicences : MonoBehaviour
     {
         PanelOfficeLicences panel = Interface.mPanelOfficeLicences;
 
-        for (int i = 0; i < panel.mItems.Count; i++)
-            panel.mItems[i].transform.Find("Car").GetComponent<Button>().interactable = i == index;
-
+        Interface.SetItems(panel.mItems, "Car", index);
         panel.mLeft.interactable = left;
         panel.mRight.interactable = right;
         panel.mCancel.interactable = cancel;
@@ -74,9 +72,6 @@ public class PanelOfficeLicences : MonoBehaviour
 
     public static void TutorialEventsUnlock ()
     {
-        TutorialEvents(-1, true, true, true);
-
-        foreach (GameObject item in Interface.mPanelOfficeLicences.mItems)
-            item.transform.Find("Car").GetComponent<Button>().interactable = true;
+        TutorialEvents(Interface.mAllItems, true, true, true);
     }
 }

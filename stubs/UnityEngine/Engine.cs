@@ -18,13 +18,12 @@ namespace UnityEngine
             GameObject.sRoots.Clear();
         }
 
-        /// <summary>Sets the pointer for the next frame: pressed, released, held, and over the UI or not.</summary>
-        public static void SetPointer(Vector3 position, bool down, bool up, bool held, bool overUI)
+        /// <summary>Sets the pointer for the next frame: pressed, released, and over the UI or not.</summary>
+        public static void SetPointer(Vector3 position, bool down, bool up, bool overUI)
         {
             Input.mousePosition = position;
             Input.sDown = down;
             Input.sUp = up;
-            Input.sHeld = held;
             EventSystem.current.mPointerOverUI = overUI;
         }
 
@@ -40,7 +39,6 @@ namespace UnityEngine
         public static void Frame(float deltaTime)
         {
             Time.deltaTime = deltaTime;
-            Time.time += deltaTime;
             foreach (MonoBehaviour behaviour in Behaviours())
             {
                 if (behaviour.mStarted || !Runs(behaviour)) continue;

@@ -13,25 +13,21 @@ namespace UnityEngine
         public static int Range(int min, int max) => max <= min ? min : sRandom.Next(min, max);
 
         public static float Range(float min, float max) => min + (float)sRandom.NextDouble() * (max - min);
-
-        public static float value => (float)sRandom.NextDouble();
     }
 
     public static class Time
     {
         /// <summary>The step the host gives for the current frame.</summary>
         public static float deltaTime;
-        public static float time;
     }
 
     public static class Input
     {
-        internal static bool sDown, sUp, sHeld;
+        internal static bool sDown, sUp;
         public static Vector3 mousePosition;
 
         public static bool GetMouseButtonDown(int button) => button == 0 && sDown;
         public static bool GetMouseButtonUp(int button) => button == 0 && sUp;
-        public static bool GetMouseButton(int button) => button == 0 && sHeld;
     }
 
     public enum LogType { Error, Assert, Warning, Log, Exception }

@@ -8,7 +8,7 @@ namespace UnityEngine
 {
     public class Object
     {
-        public string name = string.Empty;
+        public virtual string name { get; set; } = string.Empty;
 
         public static void Destroy(Object obj)
         {
@@ -28,14 +28,6 @@ namespace UnityEngine
             return (T)(Object)copy;
         }
 
-        public static T Instantiate<T>(T original, Transform parent) where T : Object
-        {
-            T copy = Instantiate(original);
-            GameObject gameObject = copy is Component c ? c.gameObject : (GameObject)(Object)copy;
-            gameObject.transform.SetParent(parent, false);
-            return copy;
-        }
-
         public static implicit operator bool(Object obj) => obj != null && !obj.mDestroyed;
 
         internal bool mDestroyed;
@@ -50,8 +42,6 @@ namespace UnityEngine
 
         public Transform transform { get; private set; }
         public GameObject gameObject => this;
-
-        public GameObject() : this("New Game Object") { }
 
         public GameObject(string name) : this(name, true) { }
 
@@ -200,11 +190,11 @@ namespace UnityEngine
         internal void Attach(GameObject gameObject)
         {
             mGameObject = gameObject;
-            name = gameObject.name;
         }
 
+        public override string name { get => mGameObject.name; set => mGameObject.name = value; }
+
         public T GetComponent<T>() where T : class => mGameObject.GetComponent<T>();
-        public T GetComponentInChildren<T>() where T : class => mGameObject.GetComponentInChildren<T>();
 
         internal void CallAwake()
         {

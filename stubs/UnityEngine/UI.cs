@@ -10,7 +10,6 @@ namespace UnityEngine.Events
     {
         readonly List<UnityAction> mListeners = new List<UnityAction>();
         public void AddListener(UnityAction action) => mListeners.Add(action);
-        public void RemoveAllListeners() => mListeners.Clear();
         public void Invoke()
         {
             foreach (UnityAction action in mListeners.ToArray()) action();
