@@ -322,6 +322,7 @@ public class Game : MonoBehaviour
         UnlockDeselect();
         DeselectCar();
         DeselectBuilding();
+        mBuildingOver = null;
 
         foreach (Building building in Building.mList.ToArray())
             Destroy(building.gameObject);
