@@ -37,7 +37,7 @@ public class Host
             case null:
                 break;
             case "tap":
-                error = words.Length == 1 ? Press(null, null) : Tap(Resolve(words[1]), words[1]);
+                error = words.Length == 1 ? Press(null) : Tap(Resolve(words[1]), words[1]);
                 break;
             case "drag":
                 error = Drag(words);
@@ -81,17 +81,17 @@ public class Host
             button.onClick.Invoke();
             return null;
         }
-        return Press(target, target);
+        return Press(target);
     }
 
     /// <summary>Press and release on a world object (or on empty ground when null).</summary>
-    string Press(GameObject down, GameObject up)
+    string Press(GameObject target)
     {
-        Vector3 position = down != null ? down.transform.position : new Vector3(-10000f, -10000f, 0f);
-        Hover(down);
-        Engine.SendMouse(down, "OnMouseDown");
+        Vector3 position = target != null ? target.transform.position : new Vector3(-10000f, -10000f, 0f);
+        Hover(target);
+        Engine.SendMouse(target, "OnMouseDown");
         Frame(position, true, false, false);
-        Engine.SendMouse(up, "OnMouseUp");
+        Engine.SendMouse(target, "OnMouseUp");
         Frame(position, false, true, false);
         return null;
     }

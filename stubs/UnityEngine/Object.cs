@@ -10,22 +10,19 @@ namespace UnityEngine
     {
         public virtual string name { get; set; } = string.Empty;
 
-        public static void Destroy(Object obj)
+        public static void Destroy(GameObject obj)
         {
-            if (obj is GameObject gameObject) gameObject.DestroyTree();
-            else if (obj is Component component) component.gameObject.RemoveComponent(component);
+            obj.DestroyTree();
         }
 
         /// <summary>A fresh copy of the whole tree, named like Unity's "(Clone)", with Awake run on it.</summary>
-        public static T Instantiate<T>(T original) where T : Object
+        public static GameObject Instantiate(GameObject original)
         {
-            GameObject source = original is Component c ? c.gameObject : (GameObject)(Object)original;
-            GameObject copy = source.CloneTree(null);
-            copy.name = source.name + "(Clone)";
+            GameObject copy = original.CloneTree(null);
+            copy.name = original.name + "(Clone)";
             copy.AddToScene();
             copy.AwakeTree();
-            if (original is Component component) return (T)(Object)copy.GetComponent(component.GetType());
-            return (T)(Object)copy;
+            return copy;
         }
 
         public static implicit operator bool(Object obj) => obj != null && !obj.mDestroyed;
