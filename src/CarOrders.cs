@@ -320,41 +320,76 @@ public class CarOrder
 
         Data.Prepare();
 
-        // Only active services are written, so inactive ones are dropped on load; Vip is written
-        // only when true and reloads as false otherwise.
         foreach (CarOrder order in mOrders)
-        {
-            Data.AddGroup("Order");
-            Data.AddData("Data", order.mCash, order.mPoints, order.mTime);
-            Data.AddData("CarView", order.mCarView);
-            Data.AddData("CarWant", order.mCarWant);
-            Data.AddData("ClientView", order.mClientView);
+            order.SaveData();
 
-            if (order.mVip == true)
-                Data.AddData("Vip", order.mVip);
-
-            foreach (CarService service in order.mServices)
-                if (service.mActive == true)
-                    Data.AddData("Service", service.mData.mCode, service.mDone);
-        }
-
-        // Sales store no CarWant or ClientView; those stay null after loading.
         foreach (CarOrder sale in mSales)
-        {
-            Data.AddGroup("Sale");
-            Data.AddData("Data", sale.mCash, sale.mPoints, sale.mTime);
-            Data.AddData("CarView", sale.mCarView);
-
-            foreach (CarService service in sale.mServices)
-                if (service.mActive == true)
-                    Data.AddData("Service", service.mData.mCode, service.mDone);
-        }
+            sale.SaveData();
 
         Data.AddGroup("Time");
         Data.AddData("Order", mGenerateOrder);
         Data.AddData("Sale", mGenerateSale);
 
         Data.Save("CarOrders.dat");
+    }
+
+    // One group named by the type. Only active services are written, so inactive ones are dropped
+    // on load; Vip is written only when true and reloads as false otherwise. Sales store no CarWant
+    // or ClientView; those stay null after loading.
+    public void SaveData ()
+    {
+        Data.AddGroup(mType.ToString());
+        Data.AddData("Data", mCash, mPoints, mTime);
+        Data.AddData("CarView", mCarView);
+
+        if (mType == OrderState.Order)
+        {
+            Data.AddData("CarWant", mCarWant);
+            Data.AddData("ClientView", mClientView);
+        }
+
+        if (mVip == true)
+            Data.AddData("Vip", mVip);
+
+        foreach (CarService service in mServices)
+            if (service.mActive == true)
+                Data.AddData("Service", service.mData.mCode, service.mDone);
+    }
+
+    //an order or sale from the group SaveData writes
+    public CarOrder (DataGroup dataGroup)
+    {
+        mType = dataGroup.mName == "Sale" ? OrderState.Sale : OrderState.Order;
+
+        foreach (DataItem dataItem in dataGroup.mItems)
+        {
+            switch (dataItem.GetName())
+            {
+            case "Data":
+                mCash = dataItem.GetInt(0);
+                mPoints = dataItem.GetInt(1);
+                mTime = dataItem.GetInt(2);
+                break;
+            case "CarView":
+                mCarView = CarView.Create();
+                dataItem.GetValues(mCarView);
+                break;
+            case "CarWant":
+                mCarWant = CarView.Create();
+                dataItem.GetValues(mCarWant);
+                break;
+            case "ClientView":
+                mClientView = ClientView.Create();
+                dataItem.GetValues(mClientView);
+                break;
+            case "Vip":
+                mVip = dataItem.GetBool(0);
+                break;
+            case "Service":
+                mServices.Add(new CarService(dataItem));
+                break;
+            }
+        }
     }
 
     public static void Load ()
@@ -368,65 +403,10 @@ public class CarOrder
             switch (dataGroup.mName)
             {
             case "Order":
-                CarOrder order = new CarOrder(OrderState.Order);
-
-                foreach (DataItem dataItem in dataGroup.mItems)
-                {
-                    switch (dataItem.GetName())
-                    {
-                    case "Data":
-                        order.mCash = dataItem.GetInt(0);
-                        order.mPoints = dataItem.GetInt(1);
-                        order.mTime = dataItem.GetInt(2);
-                        break;
-                    case "CarView":
-                        order.mCarView = CarView.Create();
-                        dataItem.GetValues(order.mCarView);
-                        break;
-                    case "CarWant":
-                        order.mCarWant = CarView.Create();
-                        dataItem.GetValues(order.mCarWant);
-                        break;
-                    case "ClientView":
-                        order.mClientView = ClientView.Create();
-                        dataItem.GetValues(order.mClientView);
-                        break;
-                    case "Vip":
-                        order.mVip = dataItem.GetBool(0);
-                        break;
-                    case "Service":
-                        order.mServices.Add(new CarService(dataItem));
-                        break;
-                    }
-                }
-
-                mOrders.Add(order);
-
+                mOrders.Add(new CarOrder(dataGroup));
                 break;
             case "Sale":
-                CarOrder sale = new CarOrder(OrderState.Sale);
-
-                foreach (DataItem dataItem in dataGroup.mItems)
-                {
-                    switch (dataItem.GetName())
-                    {
-                    case "Data":
-                        sale.mCash = dataItem.GetInt(0);
-                        sale.mPoints = dataItem.GetInt(1);
-                        sale.mTime = dataItem.GetInt(2);
-                        break;
-                    case "CarView":
-                        sale.mCarView = CarView.Create();
-                        dataItem.GetValues(sale.mCarView);
-                        break;
-                    case "Service":
-                        sale.mServices.Add(new CarService(dataItem));
-                        break;
-                    }
-                }
-
-                mSales.Add(sale);
-
+                mSales.Add(new CarOrder(dataGroup));
                 break;
             case "Time":
                 foreach (DataItem dataItem in dataGroup.mItems)

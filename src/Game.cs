@@ -225,11 +225,18 @@ public class Game : MonoBehaviour
         Data.AddData("Points", mPoints);
         Data.AddData("Tutorial", Tutorial.mCompleted);
 
+        //a car's group: before the buildings while on its way, else after the building it is in
+        foreach (CarOrder order in Street.mQueue)
+            order.SaveData();
+
         foreach (Building building in Building.mList)
         {
             Data.AddGroup("Building");
             Data.AddData("Data", (int)building.mData.mType, building.mLevel);
             Data.AddData("Place", (int)building.transform.position.x, (int)building.transform.position.y);
+
+            if (building.mCar != null)
+                building.mCar.mOrder.SaveData();
         }
 
         Data.AddGroup("Services");
@@ -258,9 +265,17 @@ public class Game : MonoBehaviour
         Data.Load("Game.dat");
 
         //the groups are read before CarOrder.Load reuses Data
+        Building building = null;
+
         foreach (DataGroup dataGroup in Data.mGroups)
         {
             int type = 0, level = 1;
+
+            if (dataGroup.mName == "Order" || dataGroup.mName == "Sale")
+            {
+                LoadCar(new CarOrder(dataGroup), building);
+                continue;
+            }
 
             foreach (DataItem dataItem in dataGroup.mItems)
             {
@@ -280,7 +295,7 @@ public class Game : MonoBehaviour
                     level = dataItem.GetInt(1);
                     break;
                 case "Place":
-                    World.CreateBuilding((BuildingState)type, level, new Vector3(dataItem.GetInt(0), dataItem.GetInt(1), 0f));
+                    building = World.CreateBuilding((BuildingState)type, level, new Vector3(dataItem.GetInt(0), dataItem.GetInt(1), 0f));
                     break;
                 case "Service":
                     BuildingService.Add(CarServiceData.Get(dataItem.GetString(0)).mType);
@@ -303,6 +318,19 @@ public class Game : MonoBehaviour
         CarOrder.Load();
 
         Tutorial.Start();
+    }
+
+    //a saved car goes back into its building, or on its way when it was before the buildings
+    static void LoadCar (CarOrder order, Building building)
+    {
+        if (building == null)
+        {
+            Street.Deliver(order);
+            return;
+        }
+
+        building.mCar = Car.Create(order, building.transform);
+        building.mCar.mBuilding = building;
     }
 
     //another player's game: this one saves, then the world empties and the other loads

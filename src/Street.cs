@@ -6,7 +6,7 @@ public class Street : MonoBehaviour
 {
     public static GameObject mCarNew = null;
     public static float mDeliveryTime = 3f;
-    static List<CarOrder> mQueue = new List<CarOrder>();
+    public static List<CarOrder> mQueue = new List<CarOrder>();    //the car on the transporter first, then those waiting
     static float mTime = 0f;
     static Transform mStreet = null;
 
@@ -34,7 +34,6 @@ public class Street : MonoBehaviour
         mTime = 0f;
 
         CarOrder order = mQueue[0];
-        mQueue.RemoveAt(0);
 
         mCarNew = Instantiate(Content.mPrefabCarNew);
         mCarNew.name = "CarNew";
@@ -50,6 +49,7 @@ public class Street : MonoBehaviour
     {
         Destroy(mCarNew);
         mCarNew = null;
+        mQueue.RemoveAt(0);
     }
 
     public static void Clear ()

@@ -40,6 +40,36 @@ public class SaveTests
     }
 
     [Fact]
+    public void AQuitKeepsTheCarsInBuildingsAndOnTheirWay()
+    {
+        Play play = Play.AfterTutorial();
+        Game.mCash = 20000;
+        string office = "tap /World/Buildings/Office|tap " + UI + "PopupBuilding/Info|tap " + UI + "PanelOffice/";
+        play.Run((office + "Sales|tap " + UI + "PanelOfficeSales/Panel/0/Car|tap " + UI + "PanelBuyCar/Cash|wait 4").Split('|'));
+        Car car = Street.mCarNew.GetComponentInChildren<Car>();
+        play.Run("drag /World/Street/CarNew/Car/" + car.name + " onto /World/Buildings/Workshop", "tap " + UI + "PopupCar/Services/0", "wait 11");
+        Assert.True(car.mOrder.GetService("WWH").mDone);
+        int price = car.GetSalePrice();
+        int[] view = car.mOrder.mCarView;
+        CarOrder order = CarOrder.mOrders[0];
+        play.Run((office + "Orders|tap " + UI + "PanelOfficeOrders/Panel/0/Car|tap " + UI + "PanelQuestion/Yes|quit").Split('|'));
+
+        Play again = new Play(false, play.mFolder);
+        car = World.mBuildings.transform.Find("Workshop").GetComponent<Building>().mCar;
+        Assert.Equal(OrderState.Sale, car.mOrder.mType);
+        Assert.Equal(view, car.mOrder.mCarView);
+        Assert.True(car.mOrder.GetService("WWH").mDone);
+        again.Run("wait 4");
+        CarOrder taken = Street.mCarNew.GetComponentInChildren<Car>().mOrder;
+        Assert.Equal(new object[] { order.mCash, order.mPoints, order.mVip, order.mCarWant, order.mClientView }, new object[] { taken.mCash, taken.mPoints, taken.mVip, taken.mCarWant, taken.mClientView });
+        Assert.Equal(order.mServices.Select(s => s.mData.mCode), taken.mServices.Select(s => s.mData.mCode));
+
+        int cash = Game.mCash;
+        again.Run("tap /World/Buildings/Workshop/" + car.name, "tap " + UI + "PopupCar/Finish");
+        Assert.Equal(cash + price, Game.mCash);
+    }
+
+    [Fact]
     public void DesktopPlayersEachKeepAGameOfTheirOwn()
     {
         Play play = Play.AfterTutorial(true);
