@@ -168,9 +168,7 @@ public class CarOrder
         mCarWant[4] = Helper.RandomAvoid(CarView.mGraffitis, mCarView[4]);
         mCarWant[5] = Helper.RandomColorAvoid(CarView.mColors, mCarWant[1], mCarWant[3], mCarView[5]);
         mCarWant[6] = Helper.RandomAvoid(CarView.mRims, mCarView[6]);
-        // This one avoids the car's current body colour, not the wanted one, unlike the detail and
-        // graffiti colours.
-        mCarWant[7] = Helper.RandomColorAvoid(CarView.mColors, mCarView[1], mCarWant[3], mCarWant[5], mCarView[7]);
+        mCarWant[7] = Helper.RandomColorAvoid(CarView.mColors, mCarWant[1], mCarWant[3], mCarWant[5], mCarView[7]);
     }
 
     public void ServicesSort ()

@@ -327,7 +327,7 @@ public class LocalizationFrench : Localization {
 		mText [245] ="Farm Fix";
 		mText [246] ="On a terminé la Publicité de Farm Fix Simulator 2014";
 		mText [247] ="Truck Fix";
-		mText [248] ="On a terminé la Publicité de Farm Fix Simulator 2014";
+		mText [248] ="On a terminé la Publicité de Truck Fix Simulator 2014";
 
 
 
