@@ -62,7 +62,7 @@ public class ClientView : MonoBehaviour
         {
             // The child images are looked up again on every Set because both genders share the
             // same fields.
-            SetFemal();
+            SetFemale();
 
             mHead.color = Helper.ToColor(data[1]);
             color = Helper.ToColor(data[2]);
@@ -102,7 +102,7 @@ public class ClientView : MonoBehaviour
         }
     }
 
-    public void SetFemal ()
+    public void SetFemale ()
     {
         mFemale.gameObject.SetActive(true);
         mHairBack = mFemale.transform.Find("HairBack").GetComponent<Image>();
