@@ -129,8 +129,8 @@ public class Content {
     mCarGraffitis = new List<Sprite[]>();
     mCarRims = new List<Sprite[]>();
 
-    // Icon names run from 1, so with CarView.mDetails at 3 this adds Detail_1, Detail_2 and
-    // Detail_3 at list indexes 0 to 2.
+    // Icon names run from 1, so with CarView.mDetails at 7 this adds Detail_1 to Detail_7 at list
+    // indexes 0 to 6.
     for (int t = 1; t <= CarView.mDetails; t++) {
       mDetails.Add(Content.GetIcon("Detail_" + t));
     }

@@ -322,8 +322,8 @@ public class Tutorial {
 				LockSelectBuilding(BuildingState.Workshop);
 				LockSelectBuilding(BuildingState.Parking);
 				ShowArrowWorld(mLocalizatorStreet);
-				// "Wait" comes from code outside this class, presumably when the ordered car
-				// arrives in the street, since step 28 reads Street.mCarNew.
+				// Street sends "Wait" when the ordered car arrives in the street, and step 28 reads
+				// Street.mCarNew.
 				mContinue = "Wait";
 				break;
 			case 28:
